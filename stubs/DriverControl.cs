@@ -126,8 +126,12 @@ namespace BradeVel.BaseClasses.EditDriver {
             MessageBox.Show(this, "Enter a value in " + strRange + ".");
         }
 
+        /// <summary>Checks the spin box; an accepted text becomes its value, as typing does on Windows.</summary>
         public void LeaveSpin(object sender, EventArgs e) {
-            EventLeaveSpin(sender);
+            if (EventLeaveSpin(sender)) {
+                NumericUpDown spin = (NumericUpDown)sender;
+                spin.Value = decimal.Parse(spin.Text);
+            }
         }
 
         public void EnterControl(object sender, EventArgs e) {

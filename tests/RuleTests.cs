@@ -135,6 +135,21 @@ public class RuleTests {
         }
     }
 
+    [Fact]
+    public void ANumberTypedAfterALoadIsSavedOnceTheBoxIsLeft() {
+        MachineLANControl panel = Program.CreatePanel(new[] { "[node],model=0258", "[node],multiCPU=0258", "[node],plcno=100" });
+        using (Form form = Fields.Show(panel)) {
+            Assert.Null(Leave(form, "ndCPUnum", "3"));
+            Fields.Get<TabControl>(panel, "tabControlMachineLANControl").SelectedIndex = 1;
+            Application.DoEvents();
+            Assert.Null(Leave(form, "udPlcNo", "3"));
+
+            Assert.Equal(0u, panel.DoDataExchange(true));
+            Assert.Equal("0257", panel.m_api["[node],model"]);
+            Assert.Equal("3", panel.m_api["[node],plcno"]);
+        }
+    }
+
     static string Leave(Form form, string name, string text) {
         NumericUpDown box = Fields.Get<NumericUpDown>(form, name);
         form.ActiveControl = box;
