@@ -1404,17 +1404,18 @@ namespace BradeVel.Drivers.MIT_QETH {
 
         /// <summary>
         /// Keeps the model's low byte in step with the check box. Turning multi-CPU on from code 4
-        /// (off) picks 2 CPUs, which is code 2. Otherwise the stored code c gives 4 - c CPUs.
+        /// (off) picks 2 CPUs, which is code 2. Otherwise the stored code c, the low byte without the
+        /// RMW bit, gives 4 - c CPUs.
         /// </summary>
         private void ckMultiCPU_CheckedChanged(object sender, EventArgs e) {
             lbCPUnum.Enabled = ndCPUnum.Enabled = ckMultiCPU.Checked;
             int nMasterStation = 4;
             if (ckMultiCPU.Checked) {
-                if ((int.Parse(tModel.Text) & 0xFF) == 4) {
+                if ((int.Parse(tModel.Text) & MIT_QETH_PLC_MODEL_SERIES_MASK) == 4) {
                     nMasterStation = 2;
                     ndCPUnum.Value = 2;
                 } else {
-                    nMasterStation = int.Parse(tModel.Text) & 0xFF;
+                    nMasterStation = int.Parse(tModel.Text) & MIT_QETH_PLC_MODEL_SERIES_MASK;
                     ndCPUnum.Value = (decimal)(4 - nMasterStation);
                 }
             } else {

@@ -87,6 +87,14 @@ public class RuleTests {
         Assert.Equal(1m, count.Value);
         panel.DoDataExchange(true);
         Assert.Equal("0004", panel.m_api["[node],model"]);
+
+        // An iQ-F node saved with RMW on keeps the RMW bit in its low byte; it is no CPU code.
+        panel = Program.CreatePanel(new[] { "[node],model=0640", "[node],multiCPU=0640", "[node],rmwmode=1" });
+        Fields.Get<ComboBox>(panel, "cbSerise").SelectedIndex = 0;
+        Fields.Get<CheckBox>(panel, "ckMultiCPU").Checked = true;
+        Assert.Equal(4m, Fields.Get<NumericUpDown>(panel, "ndCPUnum").Value);
+        Assert.Equal(0u, panel.DoDataExchange(true));
+        Assert.Equal("0128", panel.m_api["[node],model"]);
     }
 
     [Fact]
