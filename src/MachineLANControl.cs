@@ -73,15 +73,11 @@ namespace BradeVel.Drivers.MIT_QETH {
             Group = "guimachinelan";
 
             // Load PLC Type this driver support
-            string energyItem;
             string bundleName = String.Format("{0}.String", this.GetType().Namespace);
             ResourceManager rm = new ResourceManager(bundleName, System.Reflection.Assembly.GetExecutingAssembly());
-            energyItem = rm.GetString("Series0");
-            cbSerise.Items.Add(energyItem);
-            energyItem = rm.GetString("Series1");
-            cbSerise.Items.Add(energyItem);
-            energyItem = rm.GetString("Series2");
-            cbSerise.Items.Add(energyItem);
+            cbSerise.Items.Add(rm.GetString("Series0"));
+            cbSerise.Items.Add(rm.GetString("Series1"));
+            cbSerise.Items.Add(rm.GetString("Series2"));
             // The series combo has no selection yet (-1), so the data codes start with the non-iQF
             // list of two items.
             cbxComDataCode_RefleshValue(cbSerise.SelectedIndex, 0);
