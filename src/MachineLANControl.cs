@@ -1289,23 +1289,21 @@ namespace BradeVel.Drivers.MIT_QETH {
         /// </summary>
         private void udPlcNo_ValueChanged(object sender, EventArgs e) {
             uint nNoVal = uint.Parse(udPlcNo.Text);
-            uint nRemoteMaster = 125;
-            uint nPresentlyMaster = 126;
 
-            if ((64 <= nNoVal) && (nNoVal < nRemoteMaster) && (nNoVal < udPlcNo.Value)) {
-                udPlcNo.Value = nRemoteMaster;
-            } else if ((64 < nNoVal) && (nNoVal <= nRemoteMaster) && (nNoVal > udPlcNo.Value)) {
+            if ((PLCNO_SPIN_RANGE_MAX <= nNoVal) && (nNoVal < PLCNO_SPIN_RANGE_REMOTE_MASTER) && (nNoVal < udPlcNo.Value)) {
+                udPlcNo.Value = PLCNO_SPIN_RANGE_REMOTE_MASTER;
+            } else if ((PLCNO_SPIN_RANGE_MAX < nNoVal) && (nNoVal <= PLCNO_SPIN_RANGE_REMOTE_MASTER) && (nNoVal > udPlcNo.Value)) {
                 udPlcNo.Value = PLCNO_SPIN_RANGE_MAX;
-            } else if ((nRemoteMaster <= nNoVal) && (nNoVal < nPresentlyMaster) && (nNoVal < udPlcNo.Value)) {
+            } else if ((PLCNO_SPIN_RANGE_REMOTE_MASTER <= nNoVal) && (nNoVal < PLCNO_SPIN_RANGE_PRESENTLY_MASTER) && (nNoVal < udPlcNo.Value)) {
                 // Between the two master numbers a single step moves to the other one: 125 up goes
                 // to 126, and 126 down goes to 125.
-                udPlcNo.Value = nPresentlyMaster;
-            } else if ((nRemoteMaster < nNoVal) && (nNoVal <= nPresentlyMaster) && (nNoVal > udPlcNo.Value)) {
-                udPlcNo.Value = nRemoteMaster;
-            } else if ((nRemoteMaster <= nNoVal) && (nNoVal < udPlcNo.Maximum) && (nNoVal < udPlcNo.Value)) {
+                udPlcNo.Value = PLCNO_SPIN_RANGE_PRESENTLY_MASTER;
+            } else if ((PLCNO_SPIN_RANGE_REMOTE_MASTER < nNoVal) && (nNoVal <= PLCNO_SPIN_RANGE_PRESENTLY_MASTER) && (nNoVal > udPlcNo.Value)) {
+                udPlcNo.Value = PLCNO_SPIN_RANGE_REMOTE_MASTER;
+            } else if ((PLCNO_SPIN_RANGE_REMOTE_MASTER <= nNoVal) && (nNoVal < udPlcNo.Maximum) && (nNoVal < udPlcNo.Value)) {
                 udPlcNo.Value = udPlcNo.Maximum;
-            } else if ((nPresentlyMaster < nNoVal) && (nNoVal <= udPlcNo.Maximum) && (nNoVal > udPlcNo.Value)) {
-                udPlcNo.Value = nPresentlyMaster;
+            } else if ((PLCNO_SPIN_RANGE_PRESENTLY_MASTER < nNoVal) && (nNoVal <= udPlcNo.Maximum) && (nNoVal > udPlcNo.Value)) {
+                udPlcNo.Value = PLCNO_SPIN_RANGE_PRESENTLY_MASTER;
             }
         }
 
@@ -1316,9 +1314,9 @@ namespace BradeVel.Drivers.MIT_QETH {
         private void udNetworkNo_ValueChanged(object sender, EventArgs e) {
             uint nNoVal = uint.Parse(udNetworkNo.Text);
 
-            if ((239 <= nNoVal) && (nNoVal < 254) && (nNoVal < udNetworkNo.Value)) {
+            if ((NETWORK_SPIN_RANGE_MAX <= nNoVal) && (nNoVal < NETWORK_SPIN_RANGE_EXCEPT) && (nNoVal < udNetworkNo.Value)) {
                 udNetworkNo.Value = NETWORK_SPIN_RANGE_EXCEPT;
-            } else if ((239 < nNoVal) && (nNoVal <= 254) && (nNoVal > udNetworkNo.Value)) {
+            } else if ((NETWORK_SPIN_RANGE_MAX < nNoVal) && (nNoVal <= NETWORK_SPIN_RANGE_EXCEPT) && (nNoVal > udNetworkNo.Value)) {
                 udNetworkNo.Value = NETWORK_SPIN_RANGE_MAX;
             }
         }
@@ -1330,9 +1328,9 @@ namespace BradeVel.Drivers.MIT_QETH {
         private void udReqIONo_ValueChanged(object sender, EventArgs e) {
             uint nNoVal = uint.Parse(udReqIONo.Text);
 
-            if ((511 <= nNoVal) && (nNoVal < 1023) && (nNoVal < udReqIONo.Value)) {
+            if ((REQIO_SPIN_RANGE_MAX <= nNoVal) && (nNoVal < REQIO_SPIN_RANGE_EXCEPT) && (nNoVal < udReqIONo.Value)) {
                 udReqIONo.Value = REQIO_SPIN_RANGE_EXCEPT;
-            } else if ((511 < nNoVal) && (nNoVal <= 1023) && (nNoVal > udReqIONo.Value)) {
+            } else if ((REQIO_SPIN_RANGE_MAX < nNoVal) && (nNoVal <= REQIO_SPIN_RANGE_EXCEPT) && (nNoVal > udReqIONo.Value)) {
                 udReqIONo.Value = REQIO_SPIN_RANGE_MAX;
             }
         }
