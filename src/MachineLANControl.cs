@@ -1410,7 +1410,7 @@ namespace BradeVel.Drivers.MIT_QETH {
                     ndCPUnum.Value = 2;
                 } else {
                     nMasterStation = int.Parse(tModel.Text) & MIT_QETH_PLC_MODEL_SERIES_MASK;
-                    ndCPUnum.Value = (decimal)(4 - nMasterStation);
+                    ndCPUnum.Value = 4 - nMasterStation;
                 }
             } else {
                 ndCPUnum.Value = 1;
@@ -1479,7 +1479,7 @@ namespace BradeVel.Drivers.MIT_QETH {
                         }
                         ndCPUnum.Value = 1;
                     } else {
-                        tModel.Text = ((decimal)(int.Parse(tModel.Text) & 0xFF00) + (4 - ndCPUnum.Value)).ToString();
+                        tModel.Text = ((int.Parse(tModel.Text) & 0xFF00) + (4 - ndCPUnum.Value)).ToString();
                     }
                 }
                 base.DDX_Text(bSave, tModel, String.Format("[node],{0}", "multiCPU"));
@@ -1522,7 +1522,7 @@ namespace BradeVel.Drivers.MIT_QETH {
                         // The low byte is rebuilt from the spin box here so the saved model always
                         // matches the CPU count shown. For example, 3 CPUs on series 0 gives 0 +
                         // (4 - 3) = 1.
-                        tModel.Text = ((decimal)(int.Parse(tModel.Text) & 0xFF00) + (4 - ndCPUnum.Value)).ToString();
+                        tModel.Text = ((int.Parse(tModel.Text) & 0xFF00) + (4 - ndCPUnum.Value)).ToString();
                     }
 
                     // The model value packs three fields into one number: the high byte is the
