@@ -1403,21 +1403,21 @@ namespace BradeVel.Drivers.MIT_QETH {
         /// </summary>
         private void ckMultiCPU_CheckedChanged(object sender, EventArgs e) {
             lbCPUnum.Enabled = ndCPUnum.Enabled = ckMultiCPU.Checked;
-            int nMasterStation = 4;
+            int nCPUCode = 4;
             if (ckMultiCPU.Checked) {
                 if ((int.Parse(tModel.Text) & MIT_QETH_PLC_MODEL_SERIES_MASK) == 4) {
-                    nMasterStation = 2;
+                    nCPUCode = 2;
                     ndCPUnum.Value = 2;
                 } else {
-                    nMasterStation = int.Parse(tModel.Text) & MIT_QETH_PLC_MODEL_SERIES_MASK;
-                    ndCPUnum.Value = 4 - nMasterStation;
+                    nCPUCode = int.Parse(tModel.Text) & MIT_QETH_PLC_MODEL_SERIES_MASK;
+                    ndCPUnum.Value = 4 - nCPUCode;
                 }
             } else {
                 ndCPUnum.Value = 1;
             }
             // Only the low byte is replaced here. The series byte in 0xFF00 is kept, and the RMW
             // bit is recomputed when saving.
-            tModel.Text = ((int.Parse(tModel.Text) & 0xFF00) + nMasterStation).ToString();
+            tModel.Text = ((int.Parse(tModel.Text) & 0xFF00) + nCPUCode).ToString();
         }
         public override void AddSummary(string strTitle, string strValue) {
             if (strTitle == String.Format("[node],{0}", "model")) {
