@@ -1650,10 +1650,10 @@ namespace BradeVel.Drivers.MIT_QETH {
             public bool bLadderMonitor;
             public bool bMuiltCPU;
 
-            public stSeriesActtiveList(bool p1, bool p2, bool p3) {
-                bOtherStationAccess = p1;
-                bLadderMonitor = p2;
-                bMuiltCPU = p3;
+            public stSeriesActtiveList(bool otherStationAccess, bool ladderMonitor, bool multiCPU) {
+                bOtherStationAccess = otherStationAccess;
+                bLadderMonitor = ladderMonitor;
+                bMuiltCPU = multiCPU;
             }
         }
         /// <summary>
