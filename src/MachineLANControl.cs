@@ -1546,13 +1546,13 @@ namespace BradeVel.Drivers.MIT_QETH {
                     } catch {
                     }
                 } else {
-                    int nSelectIndex = 0;
+                    int nSelectIndex = (int)MIT_QETH_PLC_SERIES.SERIES_Q;
                     // On load, only the series byte picks the combo index. Any value other than
                     // 0x0100 or 0x0200 in that byte falls back to index 0.
                     if ((int.Parse(m_api[strPropertyName].ToString()) & 0xFF00) == 0x0100) {
-                        nSelectIndex = 1;
+                        nSelectIndex = (int)MIT_QETH_PLC_SERIES.SERIES_iQR;
                     } else if ((int.Parse(m_api[strPropertyName].ToString()) & 0xFF00) == 0x0200) {
-                        nSelectIndex = 2;
+                        nSelectIndex = (int)MIT_QETH_PLC_SERIES.SERIES_iQF;
                     }
                     for (nCount = 0; nCount < strVals.Length; nCount++) {
                         if (nSelectIndex.ToString() == strVals[nCount]) {
@@ -1579,11 +1579,11 @@ namespace BradeVel.Drivers.MIT_QETH {
         /// use are reset to their defaults and disabled.
         /// </summary>
         private void cbSerise_SelectedIndexChanged(object sender, EventArgs e) {
-            if (cbSerise.SelectedIndex == 1) {
+            if (cbSerise.SelectedIndex == (int)MIT_QETH_PLC_SERIES.SERIES_iQR) {
                 chInterfaceModule.Checked = false;
                 chInterfaceModule.Enabled = false;
                 tModel.Text = ((int.Parse(tModel.Text) & 0xFF) + 0x0100).ToString();
-            } else if (cbSerise.SelectedIndex == 2) {
+            } else if (cbSerise.SelectedIndex == (int)MIT_QETH_PLC_SERIES.SERIES_iQF) {
                 tModel.Text = "512";
                 chInterfaceModule.Checked = false;
                 chInterfaceModule.Enabled = false;
