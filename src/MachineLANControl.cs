@@ -1482,8 +1482,12 @@ namespace BradeVel.Drivers.MIT_QETH {
                         tModel.Text = ((int.Parse(tModel.Text) & 0xFF00) + (4 - ndCPUnum.Value)).ToString();
                     }
                 }
+                int nSeries = int.Parse(tModel.Text) & 0xFF00;
                 base.DDX_Text(bSave, tModel, String.Format("[node],{0}", "multiCPU"));
                 if (!bSave) {
+                    // The series byte stays the one the series list put there; only the CPU code,
+                    // without the RMW bit, is taken from the stored value.
+                    tModel.Text = (nSeries + (int.Parse(tModel.Text) & MIT_QETH_PLC_MODEL_SERIES_MASK)).ToString();
                     // The spin-box handlers are attached only once, on the first load, because the
                     // event entry is set at that point.
                     if (m_Event[ndCPUnum] == null) {

@@ -95,6 +95,15 @@ public class RuleTests {
         Assert.Equal(4m, Fields.Get<NumericUpDown>(panel, "ndCPUnum").Value);
         Assert.Equal(0u, panel.DoDataExchange(true));
         Assert.Equal("0128", panel.m_api["[node],model"]);
+
+        // A refused count is put back without bringing back the node's stored series.
+        panel = Program.CreatePanel(new[] { "[node],model=0258", "[node],multiCPU=0258" });
+        using (Form form = Fields.Show(panel)) {
+            Fields.Get<ComboBox>(panel, "cbSerise").SelectedIndex = 0;
+            Assert.Equal("Enter a value in 1 - 4.", Leave(form, "ndCPUnum", "9"));
+            Assert.Equal(0u, panel.DoDataExchange(true));
+            Assert.Equal("0002", panel.m_api["[node],model"]);
+        }
     }
 
     [Fact]
